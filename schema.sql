@@ -1,0 +1,1 @@
+CREATE TABLE accounts (username TEXT PRIMARY KEY, password TEXT NOT NULL);

@@ -1,0 +1,5 @@
+public class PropertiesLayer
+{
+    public string username { get; set; }
+    public string password { get; set; }
+}
