@@ -50,7 +50,7 @@ public partial class login : System.Web.UI.Page
                     Session["password"] = password;
                     Response.Redirect("Managerdashboard.aspx");
                 }
-                else if (username != txtusername.Value && password != txtpass.Value)
+                else if (username != txtusername.Value || password != txtpass.Value)
                 {
                     lblerror.InnerText = "You are not allowed";
                 }
